@@ -269,6 +269,7 @@ namespace SettingsMgr
 
                 if (CurrentSetup == null) 
                 {
+                    CurrentSetup = new PrinterSetup();
                     MessageBox.Show("To recall this location SET IT FIRST!");
                 }
                 else
@@ -355,6 +356,7 @@ namespace SettingsMgr
             // dialog starts from what the form currently shows and not from the driver default.
             IntPtr hdevmode = CurrentPrintSettings.GetHdevmode();
             CurrentPrintSettings.DefaultPageSettings.CopyToHdevmode(hdevmode);
+            GlobalFree(hdevmode);
             CurrentPrintSettings = OpenPrinterPropertiesDialog(CurrentPrintSettings);
             UpdatePrintForm(CurrentPrintSettings, CurrentSetup);
         }
@@ -577,6 +579,7 @@ namespace SettingsMgr
             IntPtr hdevmode = IntPtr.Zero;
             IntPtr pDevMode = IntPtr.Zero;
             IntPtr hwnd = this.Handle;
+            DevModeArray = null;
 
             try
             {
@@ -621,9 +624,9 @@ namespace SettingsMgr
             }
             catch (Exception ex)
             {
+                MessageBox.Show("BUGGER");
                 if (hdevmode != IntPtr.Zero)
                 {
-                    MessageBox.Show("BUGGER");
                     GlobalUnlock(hdevmode);
                     GlobalFree(hdevmode);
                     hdevmode = IntPtr.Zero;
@@ -645,7 +648,7 @@ namespace SettingsMgr
             {
                 // Read before the mode test, so in mode 2 a setup stored without a devmode leaves
                 // DevModeArray null. The NullReferenceException this causes at .Length is
-                // swallowed by the catch.
+                // reported by the catch.
                 DevModeArray = CurrentSetup.Devmodearray;
                 hdevmode = printerSettings.GetHdevmode(printerSettings.DefaultPageSettings);
                 pDevMode = GlobalLock(hdevmode);
@@ -683,9 +686,9 @@ namespace SettingsMgr
             }
             catch (Exception ex)
             {
+                MessageBox.Show("BUGGER");
                 if (hdevmode != IntPtr.Zero)
                 {
-                    MessageBox.Show("BUGGER");
                     GlobalUnlock(hdevmode);
                     GlobalFree(hdevmode);
                     hdevmode = IntPtr.Zero;
@@ -707,13 +710,14 @@ namespace SettingsMgr
         }
 
         /// <summary>
-        /// The path used without the devmode: orientation, paper size, paper source and duplex are
-        /// taken from the stored setup.
+        /// The path used without the devmode: orientation, paper size, resolution, paper source and
+        /// duplex are taken from the stored setup.
         /// </summary>
         private void ChangeSetup()
         {
             CurrentPrintSettings.DefaultPageSettings.Landscape = CurrentSetup.Landscape;
             CurrentPrintSettings.DefaultPageSettings.PaperSize = CurrentSetup.PaperSize;
+            CurrentPrintSettings.DefaultPageSettings.PrinterResolution = CurrentSetup.PrintQuality;
             CurrentPrintSettings.DefaultPageSettings.PaperSource = CurrentSetup.PaperSource;
             CurrentPrintSettings.Duplex = CurrentSetup.DSided;
         }
@@ -843,13 +847,16 @@ namespace SettingsMgr
                 {
                     intSmy = intSmy + 1;
                     // Matched by paper name. Selecting the index raises
-                    // cbxPaperSize_SelectedIndexChanged, which may already replace a custom paper
-                    // before the checks below run.
+                    // cbxPaperSize_SelectedIndexChanged, which replaces a custom paper with the
+                    // custom width and height, so the paper shown before is put back for the checks
+                    // below.
                     if (oPaperSize.PaperName == CurrentPrintSettings.DefaultPageSettings.PaperSize.PaperName)
                     {
+                        PaperSize oCurrentPaper = CurrentPrintSettings.DefaultPageSettings.PaperSize;
                         cbxPaperSize.SelectedIndex = intSmy - 1;
                         if (oPaperSize.Kind.ToString() == "Custom")
                         {// if there's not a width and height set, set something
+                            CurrentPrintSettings.DefaultPageSettings.PaperSize = oCurrentPaper;
                             if (CurrentPrintSettings.DefaultPageSettings.PaperSize.Height <= 0 )
                             {
                                 //zero means there's no height so set the damn thing in one place
@@ -966,6 +973,8 @@ namespace SettingsMgr
                 PrintSettings Printersettings = new PrintSettings();
                 PrintSettings TempPrintersettings = new PrintSettings();
                 Stream outfile = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.None);
+                try
+                {
                 Printersettings = (PrintSettings)formatter.Deserialize(outfile);
                 objPrinterSetup = Printersettings;
 
@@ -1022,7 +1031,11 @@ namespace SettingsMgr
                 else
                     tbxStatus10.Text = "In Use";
                
+                }
+                finally
+                {
                 outfile.Close();
+                }
             }
         }
 

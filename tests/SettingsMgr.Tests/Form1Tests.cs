@@ -162,18 +162,23 @@ namespace SettingsMgr.Tests
         public void RecallGivesBackTheStoredSetupAndRefusesAFreeSlot()
         {
             ComboBox sources = Get<ComboBox>("cbxPaperSource");
+            ComboBox resolutions = Get<ComboBox>("cbxPrintQuality");
             SelectPaper(p => p.Kind == PaperKind.Legal);
             sources.SelectedIndex = 1;
+            resolutions.SelectedIndex = resolutions.Items.Count - 1;
+            string storedResolution = Get<TextBox>("tbxHRes").Text;
             Get<RadioButton>("rbLandscape").Checked = true;
             Click("btnStore3");
             Assert.Equal("In Use", Get<TextBox>("tbxStatus3").Text);
 
             SelectPaper(p => p.Kind == PaperKind.Letter);
             sources.SelectedIndex = 0;
+            resolutions.SelectedIndex = 0;
             Get<RadioButton>("rbPortrait").Checked = true;
             Assert.Empty(Click("btnRecall3"));
             Assert.Equal(PaperKind.Legal, SelectedPaper.Kind);
             Assert.Equal(1, sources.SelectedIndex);
+            Assert.Equal(storedResolution, Get<TextBox>("tbxHRes").Text);
             Assert.True(Get<RadioButton>("rbLandscape").Checked);
             Assert.Equal(Color.Red, Get<Button>("btnRecall3").ForeColor);
             Assert.Equal(Color.Black, Get<Button>("btnRecall1").ForeColor);
@@ -182,6 +187,8 @@ namespace SettingsMgr.Tests
             Assert.Equal(new[] { "To recall this location SET IT FIRST!" }, Click("btnRecall5"));
             Assert.Equal(PaperKind.Letter, SelectedPaper.Kind);
             Assert.Equal("Free", Get<TextBox>("tbxStatus5").Text);
+            Get<RadioButton>("rbArraylist1").Checked = true;
+            Assert.Equal(new[] { "Null Error, Source not set" }, Click("btnLoad1"));
         }
 
         [Fact]
@@ -191,6 +198,10 @@ namespace SettingsMgr.Tests
             Click("btnStore2");
             SelectPaper(p => p.Kind == PaperKind.Executive);
             Click("btnStore7");
+            SelectPaper(p => p.Kind == PaperKind.Custom);
+            Leave(Get<TextBox>("tbxPageWidth"), "400");
+            Leave(Get<TextBox>("tbxPageHeight"), "550");
+            Click("btnStore9");
             string file = TempFile(".Psf");
             Click("btnSave", file);
 
@@ -202,6 +213,9 @@ namespace SettingsMgr.Tests
                 Assert.Equal("Free", loaded.Get<TextBox>("tbxStatus1").Text);
                 loaded.Click("btnRecall2");
                 Assert.Equal(PaperKind.Legal, loaded.SelectedPaper.Kind);
+                loaded.Click("btnRecall9");
+                Assert.Equal("400", loaded.Get<TextBox>("tbxPageWidth").Text);
+                Assert.Equal("550", loaded.Get<TextBox>("tbxPageHeight").Text);
             }
         }
 
