@@ -46,7 +46,7 @@ namespace SettingsMgr
         [DllImport("winspool.Drv", EntryPoint = "DocumentPropertiesW", SetLastError = true, ExactSpelling = true, CallingConvention = CallingConvention.StdCall)]
         static extern int DocumentProperties(IntPtr hwnd,
                                    IntPtr hPrinter,
-                                   [MarshalAs(UnmanagedType.LPWStr)] string pDeviceNameg,
+                                   [MarshalAs(UnmanagedType.LPWStr)] string pDeviceName,
                                    IntPtr pDevModeOutput,
                                    IntPtr pDevModeInput,
                                    int fMode);
@@ -321,7 +321,7 @@ namespace SettingsMgr
 
         private void btnLoad_Click(object sender, EventArgs e)
         {
-            string strDevicename;
+            string strFilename;
             string strExtension;
             openFileDialog1.Reset();
             openFileDialog1.Title = "Load Printer Settings File";
@@ -330,19 +330,19 @@ namespace SettingsMgr
             
             if (System.Windows.Forms.DialogResult.OK == openFileDialog1.ShowDialog())
             {
-                strDevicename = openFileDialog1.FileName;
+                strFilename = openFileDialog1.FileName;
                 // The extension is compared in upper case, so .psf, .Psf and .PSF are all
                 // accepted.
-                strExtension = Path.GetExtension(strDevicename).ToUpper();
+                strExtension = Path.GetExtension(strFilename).ToUpper();
  
                 if (File.Exists(openFileDialog1.FileName))
                 {
-                    if (strExtension == ".PSF")Loadfile(strDevicename);
+                    if (strExtension == ".PSF")Loadfile(strFilename);
                     if (strExtension == ".BIN")
                     {
                         // Raw devmode files are applied only when the devmode option is chosen.
                         // Otherwise the file is ignored and only a warning is shown.
-                        if (rbDevmodeYes.Checked)SetDevmode(CurrentPrintSettings, 1, strDevicename);
+                        if (rbDevmodeYes.Checked)SetDevmode(CurrentPrintSettings, 1, strFilename);
                         if (rbDevmodeYes.Checked == false) MessageBox.Show("If you want to use the devmode structure, SHOW SOME BALLS AND SET THE OPTION!!");
                     }
                     UpdatePrintForm(CurrentPrintSettings, CurrentSetup);
@@ -387,20 +387,20 @@ namespace SettingsMgr
                 {
                     if (File.Exists(openFileDialog1.FileName))
                     {
-                        Stream outfile = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
-                        outfile.Position = 0;
+                        Stream infile = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
+                        infile.Position = 0;
                         // The length is cast to int, so only files under 2 GB fit. An empty file
                         // gives an empty array, which Comparator reports with no rows and no
                         // differences.
-                        Comparator1 = new byte[(int)outfile.Length];
-                        for (int i = 0; i <= outfile.Length - 1; i++)
+                        Comparator1 = new byte[(int)infile.Length];
+                        for (int i = 0; i <= infile.Length - 1; i++)
                         {
                             // The position is set again before each ReadByte. The result is one
                             // byte per position, the same as a straight sequential read.
-                            outfile.Position = i;
-                            Comparator1[i] = (byte)outfile.ReadByte();
+                            infile.Position = i;
+                            Comparator1[i] = (byte)infile.ReadByte();
                         }
-                        outfile.Close();
+                        infile.Close();
                     }
                 }
             }
@@ -430,15 +430,15 @@ namespace SettingsMgr
                 {
                     if (File.Exists(openFileDialog1.FileName))
                     {
-                        Stream outfile = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
-                        outfile.Position = 0;
-                        Comparator2 = new byte[(int)outfile.Length];
-                        for (int i = 0; i <= outfile.Length - 1; i++)
+                        Stream infile = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
+                        infile.Position = 0;
+                        Comparator2 = new byte[(int)infile.Length];
+                        for (int i = 0; i <= infile.Length - 1; i++)
                         {
-                            outfile.Position = i;
-                            Comparator2[i] = (byte)outfile.ReadByte();
+                            infile.Position = i;
+                            Comparator2[i] = (byte)infile.ReadByte();
                         }
-                        outfile.Close();
+                        infile.Close();
                     }
                 }
             }
@@ -821,7 +821,7 @@ namespace SettingsMgr
 
         private void UpdatePrintForm(PrinterSettings TempSettings, PrinterSetup TempSetup)
         {
-            int intSmy = 0;
+            int intCount = 0;
             cbxInstalledPrinters.Text = TempSettings.PrinterName;
 
             if (!TempSettings.IsValid)
@@ -835,17 +835,17 @@ namespace SettingsMgr
 
                 foreach (PaperSource oPaperSource in cbxPaperSource.Items)
                 {
-                    intSmy = intSmy + 1;
+                    intCount = intCount + 1;
                     // Matched by source name. If several entries share that name, the last one
                     // wins.
                     if (oPaperSource.SourceName == CurrentPrintSettings.DefaultPageSettings.PaperSource.SourceName)
-                        cbxPaperSource.SelectedIndex = intSmy - 1;
+                        cbxPaperSource.SelectedIndex = intCount - 1;
                 }
-                intSmy = 0;
+                intCount = 0;
                 
                 foreach (System.Drawing.Printing.PaperSize oPaperSize in cbxPaperSize.Items)
                 {
-                    intSmy = intSmy + 1;
+                    intCount = intCount + 1;
                     // Matched by paper name. Selecting the index raises
                     // cbxPaperSize_SelectedIndexChanged, which replaces a custom paper with the
                     // custom width and height, so the paper shown before is put back for the checks
@@ -853,7 +853,7 @@ namespace SettingsMgr
                     if (oPaperSize.PaperName == CurrentPrintSettings.DefaultPageSettings.PaperSize.PaperName)
                     {
                         PaperSize oCurrentPaper = CurrentPrintSettings.DefaultPageSettings.PaperSize;
-                        cbxPaperSize.SelectedIndex = intSmy - 1;
+                        cbxPaperSize.SelectedIndex = intCount - 1;
                         if (oPaperSize.Kind.ToString() == "Custom")
                         {// if there's not a width and height set, set something
                             CurrentPrintSettings.DefaultPageSettings.PaperSize = oCurrentPaper;
@@ -889,17 +889,17 @@ namespace SettingsMgr
                         tbxPAWidth.Text = CurrentPrintSettings.DefaultPageSettings.PrintableArea.Width.ToString();
                     }
                 }
-                intSmy = 0;
+                intCount = 0;
                 
                 foreach (PrinterResolution oPrinterResolution in cbxPrintQuality.Items)
                 {
-                    intSmy = intSmy + 1;
+                    intCount = intCount + 1;
                     // Matched on the horizontal resolution only. Entries with the same X but a
                     // different Y cannot be told apart, and the last match is the one selected.
                     if (oPrinterResolution.X == CurrentPrintSettings.DefaultPageSettings.PrinterResolution.X)
-                        cbxPrintQuality.SelectedIndex = intSmy - 1;
+                        cbxPrintQuality.SelectedIndex = intCount - 1;
                 }
-                intSmy = 0;
+                intCount = 0;
             }
         }
 
@@ -972,10 +972,10 @@ namespace SettingsMgr
             {
                 PrintSettings Printersettings = new PrintSettings();
                 PrintSettings TempPrintersettings = new PrintSettings();
-                Stream outfile = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.None);
+                Stream infile = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.None);
                 try
                 {
-                Printersettings = (PrintSettings)formatter.Deserialize(outfile);
+                Printersettings = (PrintSettings)formatter.Deserialize(infile);
                 objPrinterSetup = Printersettings;
 
                 // The status boxes are read by fixed index 0 to 9. A file whose list holds fewer
@@ -1034,7 +1034,7 @@ namespace SettingsMgr
                 }
                 finally
                 {
-                outfile.Close();
+                infile.Close();
                 }
             }
         }
