@@ -295,12 +295,10 @@ namespace SettingsMgr
             
             if (System.Windows.Forms.DialogResult.OK == saveFileDialog1.ShowDialog())
             {
-                PrintSettings pstSave = new PrintSettings();
                 // The saved object is the live store list itself, so the file reflects every slot
                 // exactly as it is at the moment of saving.
-                pstSave = objPrinterSetup;
                 Stream outfile = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write, FileShare.None);
-                formatter.Serialize(outfile, pstSave);
+                formatter.Serialize(outfile, objPrinterSetup);
                 outfile.Close();
             }
         }
@@ -743,7 +741,6 @@ namespace SettingsMgr
                 
                 IntPtr DevMode = GlobalLock(hDevMode);
 
-                fMode = 0;    // set to 0 to get the required buffer size
                 // First call, fMode 0: only the size of the driver's devmode is asked for, so that
                 // the output buffer can be allocated at full size.
                 iRet = DocumentProperties(hwnd, IntPtr.Zero, strPrinterName ,IntPtr.Zero, IntPtr.Zero, fMode);
@@ -928,9 +925,7 @@ namespace SettingsMgr
             objPrinterSetup.alPrinterSetup.Clear();
             for (int i = 0; i <= 9; i++)
             {
-                PrinterSetup pstTemp = new PrinterSetup();
-                pstTemp = null;
-                objPrinterSetup.alPrinterSetup.Add(pstTemp);
+                objPrinterSetup.alPrinterSetup.Add(null);
             }
         }
 
@@ -970,13 +965,10 @@ namespace SettingsMgr
         {
             if (File.Exists(Filename))
             {
-                PrintSettings Printersettings = new PrintSettings();
-                PrintSettings TempPrintersettings = new PrintSettings();
                 Stream infile = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.None);
                 try
                 {
-                Printersettings = (PrintSettings)formatter.Deserialize(infile);
-                objPrinterSetup = Printersettings;
+                objPrinterSetup = (PrintSettings)formatter.Deserialize(infile);
 
                 // The status boxes are read by fixed index 0 to 9. A file whose list holds fewer
                 // than ten entries throws ArgumentOutOfRangeException here, after objPrinterSetup
